@@ -101,6 +101,17 @@ namespace GalbeLor.Logistic.Model.Entities.MelvadexServiceModels
         [DataMember(Order = 9)]
         public Dictionary<string, string> Meta { get; set; }
     }
+
+    /// <summary>
+    /// Reply to Authenticate; ResponseStatus carries the error, if any.
+    /// </summary>
+    [DataContract]
+    public class AuthenticateResponse
+    {
+        [DataMember(Order = 1)]
+        public ResponseStatus ResponseStatus { get; set; }
+    }
+
     /// <summary>
     /// This type has no DataContract attributes, so every public property is serialized by its
     /// name.
