@@ -333,7 +333,7 @@ namespace GalbeLor.Logistic.Model
             string lira = tutarStr.Substring(0, tutarStr.IndexOf(','));
             string kurus = tutarStr.Substring(tutarStr.IndexOf(',') + 1, 2);
             string sonuc = "";
-            string[] birler = { "", "BİR", "İKİ", "ÜC", "DÖRT", "BEŞ", "ALTI", "YEDİ", "SEKİZ", "DOKUZ" };
+            string[] birler = { "", "BİR", "İKİ", "ÜÇ", "DÖRT", "BEŞ", "ALTI", "YEDİ", "SEKİZ", "DOKUZ" };
             string[] onlar = { "", "ON", "YİRMİ", "OTUZ", "KIRK", "ELLİ", "ALTMIŞ", "YETMİŞ", "SEKSEN", "DOKSAN" };
             string[] binler = { "KATRİLYON", "TRİLYON", "MİLYAR", "MİLYON", "BİN", "" };
             int grupSayisi = 6;
