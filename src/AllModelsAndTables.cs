@@ -126,7 +126,7 @@ namespace GalbeLor.Logistic.Model
 
         /// <summary>
         /// A second NotMapped detail list kept next to the return reason; it starts null and is not
-        /// tied to satisisIrsaliyeMasterDetays.
+        /// tied to satisIrsaliyeMasterDetays.
         /// </summary>
         [NotMapped]
         public List<SatisIrsaliyeMasterDetay> Detay { get; set; } = null;

@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace GalbeLor.Logistic.Model.Entities
 {
     /// <summary>
-    /// The file is named IptalYeri but the class and table are IptalYeriTanim.
+    /// Place of cancellation that a document's IptalYeriId points to: a code and its description.
     /// </summary>
     [Table("TblLogisticIptalYeriTanim")]
     public class IptalYeriTanim : ModelBase
